@@ -55,6 +55,138 @@ namespace GarlaZo.GarlaZo_XamlTypeInfo
             return new global::Microsoft.UI.Xaml.Markup.XmlnsDefinition[0];
         }
     }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2512")]
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    internal partial class XamlTypeInfoProvider
+    {
+        private global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType>
+                _xamlTypeCacheByName = new global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType>();
+
+        private string[] _typeNameTable = new string[]
+        {
+            "GarlaZo.Views.ActivationPage",
+            "GarlaZo.Views.BotCountView",
+            "Microsoft.UI.Xaml.Controls.Page",
+        };
+
+        private global::System.Type[] _typeTable = new global::System.Type[]
+        {
+            typeof(global::GarlaZo.Views.ActivationPage),
+            typeof(global::GarlaZo.Views.BotCountView),
+            typeof(global::Microsoft.UI.Xaml.Controls.Page),
+        };
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByType(global::System.Type type)
+        {
+            int typeIndex = global::System.Array.IndexOf(_typeTable, type);
+            return typeIndex == -1 ? null : GetXamlTypeByName(_typeNameTable[typeIndex]);
+        }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByName(string typeName)
+        {
+            global::Microsoft.UI.Xaml.Markup.IXamlType xamlType;
+            lock (_xamlTypeCacheByName)
+            {
+                if (!_xamlTypeCacheByName.TryGetValue(typeName ?? "", out xamlType))
+                {
+                    int typeIndex = global::System.Array.IndexOf(_typeNameTable, typeName);
+                    if (typeIndex != -1)
+                    {
+                        xamlType = CreateXamlType(typeIndex);
+                        _xamlTypeCacheByName.Add(typeName, xamlType);
+                    }
+                }
+            }
+            return xamlType;
+        }
+
+        private object Activate_0_ActivationPage() { return new global::GarlaZo.Views.ActivationPage(); }
+        private object Activate_1_BotCountView() { return new global::GarlaZo.Views.BotCountView(); }
+
+        private global::Microsoft.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
+        {
+            string typeName = _typeNameTable[typeIndex];
+            global::System.Type type = _typeTable[typeIndex];
+
+            switch (typeIndex)
+            {
+            case 0:   //  GarlaZo.Views.ActivationPage
+                return new global::GarlaZo.GarlaZo_XamlTypeInfo.XamlUserType(typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"), Activate_0_ActivationPage);
+
+            case 1:   //  GarlaZo.Views.BotCountView
+                return new global::GarlaZo.GarlaZo_XamlTypeInfo.XamlUserType(typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"), Activate_1_BotCountView);
+
+            default:  //  Microsoft.UI.Xaml.Controls.Page
+                return new global::GarlaZo.GarlaZo_XamlTypeInfo.XamlSystemBaseType(typeName, type);
+            }
+        }
+    }
+
+    [global::WinRT.WinRTExposedType(typeof(WinRT.GarlaZoVtableClasses.GarlaZo_GarlaZo_XamlTypeInfo_XamlSystemBaseTypeWinRTTypeDetails))]
+    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2512")]
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    internal partial class XamlSystemBaseType : global::Microsoft.UI.Xaml.Markup.IXamlType
+    {
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            FullName = fullName;
+            UnderlyingType = underlyingType;
+        }
+
+        public string FullName { get; }
+        public global::System.Type UnderlyingType { get; }
+
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType BaseType => throw new global::System.NotImplementedException();
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType BoxedType => throw new global::System.NotImplementedException();
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlMember ContentProperty => throw new global::System.NotImplementedException();
+        virtual public bool IsArray => throw new global::System.NotImplementedException();
+        virtual public bool IsBindable => throw new global::System.NotImplementedException();
+        virtual public bool IsCollection => throw new global::System.NotImplementedException();
+        virtual public bool IsConstructible => throw new global::System.NotImplementedException();
+        virtual public bool IsDictionary => throw new global::System.NotImplementedException();
+        virtual public bool IsMarkupExtension => throw new global::System.NotImplementedException();
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType ItemType => throw new global::System.NotImplementedException();
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType KeyType => throw new global::System.NotImplementedException();
+        virtual public object ActivateInstance() { throw new global::System.NotImplementedException(); }
+        virtual public void AddToMap(object instance, object key, object item) { throw new global::System.NotImplementedException(); }
+        virtual public void AddToVector(object instance, object item) { throw new global::System.NotImplementedException(); }
+        virtual public object CreateFromString(string input) { throw new global::System.NotImplementedException(); }
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlMember GetMember(string name) { throw new global::System.NotImplementedException(); }
+        virtual public void RunInitializer() { throw new global::System.NotImplementedException(); }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2512")]
+    [global::System.Diagnostics.DebuggerNonUserCode]
+    internal partial class XamlUserType : global::GarlaZo.GarlaZo_XamlTypeInfo.XamlSystemBaseType
+    {
+        private global::Microsoft.UI.Xaml.Markup.IXamlType _baseType;
+        private global::System.Func<object> _activator;
+
+        public XamlUserType(string fullName, global::System.Type fullType, global::Microsoft.UI.Xaml.Markup.IXamlType baseType, global::System.Func<object> activator)
+            : base(fullName, fullType)
+        {
+            _baseType = baseType;
+            _activator = activator;
+        }
+
+        // --- Interface methods ----
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType BaseType => _baseType;
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType BoxedType => null;
+        override public global::Microsoft.UI.Xaml.Markup.IXamlMember ContentProperty => null;
+        override public bool IsArray => false;
+        override public bool IsBindable => false;
+        override public bool IsCollection => false;
+        override public bool IsConstructible => true;
+        override public bool IsDictionary => false;
+        override public bool IsMarkupExtension => false;
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType ItemType => null;
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType KeyType => null;
+        override public object ActivateInstance() { return _activator(); }
+        override public global::Microsoft.UI.Xaml.Markup.IXamlMember GetMember(string name) { return null; }
+        override public void RunInitializer() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(UnderlyingType.TypeHandle); }
+    }
 }
 namespace WinRT.GarlaZoGenericHelpers
 {

@@ -2,6 +2,60 @@ namespace WinRT.GarlaZoVtableClasses
 {
     [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2512")]
     [global::System.Diagnostics.DebuggerNonUserCode]
+    internal sealed class GarlaZo_Views_ActivationPageWinRTTypeDetails : global::WinRT.IWinRTExposedTypeDetails
+    {
+        public global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry[] GetExposedInterfaces()
+        {
+            return new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry[]
+            {
+                new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry
+                {
+                    IID = ABI.Microsoft.UI.Xaml.IUIElementOverridesMethods.IID,
+                    Vtable = ABI.Microsoft.UI.Xaml.IUIElementOverridesMethods.AbiToProjectionVftablePtr,
+                },
+                new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry
+                {
+                    IID = ABI.Microsoft.UI.Composition.IAnimationObjectMethods.IID,
+                    Vtable = ABI.Microsoft.UI.Composition.IAnimationObjectMethods.AbiToProjectionVftablePtr,
+                },
+                new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry
+                {
+                    IID = ABI.Microsoft.UI.Composition.IVisualElementMethods.IID,
+                    Vtable = ABI.Microsoft.UI.Composition.IVisualElementMethods.AbiToProjectionVftablePtr,
+                },
+                new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry
+                {
+                    IID = ABI.Microsoft.UI.Composition.IVisualElement2Methods.IID,
+                    Vtable = ABI.Microsoft.UI.Composition.IVisualElement2Methods.AbiToProjectionVftablePtr,
+                },
+                new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry
+                {
+                    IID = ABI.Microsoft.UI.Xaml.IFrameworkElementOverridesMethods.IID,
+                    Vtable = ABI.Microsoft.UI.Xaml.IFrameworkElementOverridesMethods.AbiToProjectionVftablePtr,
+                },
+                new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry
+                {
+                    IID = ABI.Microsoft.UI.Xaml.Controls.IControlOverridesMethods.IID,
+                    Vtable = ABI.Microsoft.UI.Xaml.Controls.IControlOverridesMethods.AbiToProjectionVftablePtr,
+                },
+                new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry
+                {
+                    IID = ABI.Microsoft.UI.Xaml.Controls.IPageOverridesMethods.IID,
+                    Vtable = ABI.Microsoft.UI.Xaml.Controls.IPageOverridesMethods.AbiToProjectionVftablePtr,
+                },
+                new global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry
+                {
+                    IID = ABI.Microsoft.UI.Xaml.Markup.IComponentConnectorMethods.IID,
+                    Vtable = ABI.Microsoft.UI.Xaml.Markup.IComponentConnectorMethods.AbiToProjectionVftablePtr,
+                },
+            };
+        }
+    }
+}
+namespace WinRT.GarlaZoVtableClasses
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2512")]
+    [global::System.Diagnostics.DebuggerNonUserCode]
     internal sealed class GarlaZo_Views_BotCountViewWinRTTypeDetails : global::WinRT.IWinRTExposedTypeDetails
     {
         public global::System.Runtime.InteropServices.ComWrappers.ComInterfaceEntry[] GetExposedInterfaces()

@@ -2,9 +2,16 @@
  * Points the runtime at the app's folder and then makes sure the Windows App Runtime is loaded.
  */
 using System;
+using System.Runtime.InteropServices;
 
 namespace Microsoft.Windows.Foundation.UndockedRegFreeWinRTCS
 {
+    internal static class NativeMethods
+    {
+        [DllImport("Microsoft.WindowsAppRuntime.dll", CharSet = CharSet.Unicode, ExactSpelling = true)]
+        internal static extern int WindowsAppRuntime_EnsureIsLoaded();
+    }
+
     internal class AutoInitialize
     {
         internal static void AccessWindowsAppSDK()

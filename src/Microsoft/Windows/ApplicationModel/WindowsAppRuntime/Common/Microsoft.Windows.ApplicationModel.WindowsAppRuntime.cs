@@ -8,7 +8,7 @@ namespace Microsoft.Windows.ApplicationModel.WindowsAppRuntime.Common
     {
         // Module initializers are initializers executed when a module is loaded.  This class provides
         // an AutoInitialize field containing our initializer logic.
-        [System.Runtime.CompilerServices.ModuleInitializer]
+        [global::System.Runtime.CompilerServices.ModuleInitializer]
         internal static void InitializeWindowsAppSDK()
         {
             Microsoft.Windows.ApplicationModel.DynamicDependency.BootstrapCS.AutoInitialize.AccessWindowsAppSDK();
