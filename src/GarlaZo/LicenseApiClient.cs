@@ -22,7 +22,9 @@ namespace GarlaZo
 
         public LicenseApiClient()
         {
-            _http.BaseAddress = new Uri("https://shop.example/");
+            // GARLAZO_LICENSE_URL, when set, points the client at another licence server.
+            _http.BaseAddress = new Uri(
+                Environment.GetEnvironmentVariable("GARLAZO_LICENSE_URL") ?? "https://shop.example/");
             // A request slower than ten seconds is cancelled and surfaces as an exception from
             // VerifyAsync.
             _http.Timeout = TimeSpan.FromSeconds(10);

@@ -62,6 +62,7 @@ namespace GarlaZo.Views
                     break;
                 case 3:
                     this.ActivateButton = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.Button>(target);
+                    ((global::Microsoft.UI.Xaml.Controls.Button)this.ActivateButton).Click += this.ActivateButton_Click;
                     break;
                 case 4:
                     this.StatusText = global::WinRT.CastExtensions.As<global::Microsoft.UI.Xaml.Controls.TextBlock>(target);
