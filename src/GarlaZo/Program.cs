@@ -26,7 +26,7 @@ namespace GarlaZo
             // wait on a UI thread.
             TryUpdateAndRestart(args);
 
-            Microsoft.Windows.ApplicationModel.DynamicDependency.Bootstrap.Initialize(0x00010008);
+            Microsoft.Windows.ApplicationModel.DynamicDependency.Bootstrap.Initialize(Microsoft.WindowsAppSDK.Release.MajorMinor);
 
             WinRT.ComWrappersSupport.InitializeComWrappers();
 
