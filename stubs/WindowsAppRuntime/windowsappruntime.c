@@ -17,10 +17,6 @@ int MddBootstrapInitialize2(unsigned int majorMinorVersion, const void *versionT
     return S_OK;
 }
 
-void MddBootstrapShutdown(void)
-{
-}
-
 /* Microsoft.WindowsAppRuntime.dll */
 int WindowsAppRuntime_EnsureIsLoaded(void)
 {
